@@ -2538,9 +2538,9 @@ namespace EvdeZo.Properties {
             }
         }
         
-        public static string L1036Dlg_SBKInput_001 {
+        public static string L1036_Dlg_SBKInput_001 {
             get {
-                return ResourceManager.GetString("L1036Dlg_SBKInput_001", resourceCulture);
+                return ResourceManager.GetString("L1036_Dlg_SBKInput_001", resourceCulture);
             }
         }
 
