@@ -1,0 +1,2 @@
+#!/bin/bash
+sudo ./nvflash --configfile flash.cfg --create --bl bootloader.bin --go

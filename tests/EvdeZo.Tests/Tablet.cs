@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using System.Linq;
+
+namespace EvdeZo.Tests
+{
+    /// <summary>
+    /// Sets the state of the stand-in tablet and driver store (stubs/tablet.sh) as a test needs it.
+    /// </summary>
+    public static class Tablet
+    {
+        public static readonly string Kit = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
+
+        private static string State { get { return Environment.GetEnvironmentVariable("EVDEZO_STANDIN"); } }
+
+        private static string File_ { get { return Path.Combine(State, "tablet"); } }
+
+        /// <summary>
+        /// The tablet of tablet.default, on in mode adb; the driver store empty.
+        /// </summary>
+        public static void Reset()
+        {
+            if (Directory.Exists(State))
+                Directory.Delete(State, true);
+            Directory.CreateDirectory(Path.Combine(State, "store"));
+            File.Copy(Path.Combine(Kit, "tablet.default"), File_);
+        }
+
+        public static string Get(string key)
+        {
+            return File.ReadAllLines(File_).First(line => line.StartsWith(key + "=")).Substring(key.Length + 1);
+        }
+
+        public static void Set(string key, string value)
+        {
+            File.WriteAllLines(File_, File.ReadAllLines(File_).Select(line => line.StartsWith(key + "=") ? key + "=" + value : line));
+        }
+
+        /// <summary>
+        /// The providers of the stored packages.
+        /// </summary>
+        public static string[] Store
+        {
+            get
+            {
+                return Directory.GetFiles(Path.Combine(State, "store"), "*.inf").Select(inf => File.ReadAllLines(inf).Last(line => line.StartsWith("ProviderName="))).ToArray();
+            }
+        }
+    }
+}
