@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Text;
 using System.Windows.Forms;
 
 namespace EvdeZo
@@ -12,6 +13,28 @@ namespace EvdeZo
     /// </summary>
     public partial class Form1 : Form
     {
+        // The driver packages of the kit, looked up in the driver store by their provider and class
+        // (as the INF files of Driver\Debug, Driver\Download and Driver\RNDIS name them).
+        private const string DebugDriverProvider = "Google, Inc.";
+        private const string DebugDriverClass = "AndroidUsbDeviceClass";
+        private const string DownloadDriverProvider = "NVIDIA Corporation";
+        private const string DownloadDriverClass = "USB";
+        private const string RNDISDriverProvider = "Microsoft Corporation";
+        private const string RNDISDriverClass = "Net";
+
+        /// <summary>
+        /// The folder under Driver of each driver step.
+        /// </summary>
+        private static readonly Dictionary<status, string> DriverFolders = new Dictionary<status, string>
+        {
+            { status.InstallDebugDriver, "Debug" },
+            { status.UninstallDebugDriver, "Debug" },
+            { status.InstallDownloadDriver, "Download" },
+            { status.UninstallDownloadDriver, "Download" },
+            { status.InstallRNDISDriver, "RNDIS" },
+            { status.InstallMTPDriver, "MTP" },
+        };
+
         public AppScreenStatus AppStatus = new AppScreenStatus();
 
         private UpdateLogAgent Log;
@@ -21,6 +44,21 @@ namespace EvdeZo
         /// itself).
         /// </summary>
         private string KitFolder = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
+
+        /// <summary>
+        /// The text of the cause on ErrorImg.
+        /// </summary>
+        private string ErrorTextID = string.Empty;
+
+        /// <summary>
+        /// The install steps have run once; a driver still missing after them is an error.
+        /// </summary>
+        private bool DriversInstalled;
+
+        /// <summary>
+        /// The step that a driver repair goes back to, or None.
+        /// </summary>
+        private status ReturnStep = status.None;
 
         public Form1(bool noEc)
         {
@@ -55,6 +93,113 @@ namespace EvdeZo
             Log.AddLog("Step: " + step.ToString());
             ShowScreen();
             Refresh();
+
+            switch (step)
+            {
+                case status.CheckingUsbDriver:
+                    CheckUsbDrivers();
+                    break;
+                case status.InstallDebugDriver:
+                    InstallDriver(AppStatus.IsDebugUsbDriverInstalled, status.InstallDownloadDriver);
+                    break;
+                case status.InstallDownloadDriver:
+                    InstallDriver(AppStatus.IsNVFlashDriverInstalled, status.InstallRNDISDriver);
+                    break;
+                case status.InstallRNDISDriver:
+                    InstallDriver(AppStatus.IsRNDISDriverInstalled, status.InstallMTPDriver);
+                    break;
+                case status.InstallMTPDriver:
+                    DriversInstalled = true;
+                    InstallDriver(false, status.CheckingUsbDriver);
+                    break;
+                case status.UninstallDebugDriver:
+                    AppStatus.IsDebugUsbDriverInstalled = UninstallDriver(DebugDriverProvider, DebugDriverClass);
+                    GoTo(status.InstallDebugDriver);
+                    break;
+                case status.UninstallDownloadDriver:
+                    AppStatus.IsNVFlashDriverInstalled = UninstallDriver(DownloadDriverProvider, DownloadDriverClass);
+                    GoTo(status.InstallDownloadDriver);
+                    break;
+            }
+        }
+
+        private void ShowError(string textID)
+        {
+            ErrorTextID = textID;
+            GoTo(status.ErrorImg);
+        }
+
+        /// <summary>
+        /// Runs a command in the kit folder and returns its output; both go to the log.
+        /// </summary>
+        private StringBuilder RunCommand(string command, string arguments)
+        {
+            CMDReader reader = new CMDReader();
+            reader.Command = command;
+            reader.CommandArgument = arguments;
+            reader.WorkingDirectory = KitFolder;
+            reader.DumpBuffer = DumpBufferType.dbtDumpRead;
+            reader.RunApplication();
+            Log.AddLog(command + " " + arguments + Environment.NewLine + reader.ConsoleOutput.ToString());
+            return reader.ConsoleOutput;
+        }
+
+        private void CheckUsbDrivers()
+        {
+            StringBuilder store = RunCommand("pnputil.exe", "-e");
+            AppStatus.IsDebugUsbDriverInstalled = DeviceDriverChecker.CheckDriverProfile(store, DebugDriverProvider, DebugDriverClass);
+            AppStatus.IsNVFlashDriverInstalled = DeviceDriverChecker.CheckDriverProfile(store, DownloadDriverProvider, DownloadDriverClass);
+            AppStatus.IsRNDISDriverInstalled = DeviceDriverChecker.CheckDriverProfile(store, RNDISDriverProvider, RNDISDriverClass);
+
+            if (!AppStatus.IsRunUsbDriverInstall())
+                GoTo(status.OpenUsbDebugging);
+            else if (DriversInstalled)
+                ShowError("Dlg_UsbInstall_007");
+            else
+                GoTo(status.InstallDebugDriver);
+        }
+
+        /// <summary>
+        /// Adds every package of the step's driver folder to the driver store unless it is there,
+        /// then goes on, or back to the step that asked for a driver repair.
+        /// </summary>
+        private void InstallDriver(bool installed, status next)
+        {
+            if (!installed)
+            {
+                foreach (string inf in Directory.GetFiles(Path.Combine(KitFolder, "Driver", DriverFolders[AppStatus.step]), "*.inf"))
+                    RunCommand("pnputil.exe", "-i -a \"" + inf + "\"");
+            }
+
+            if (ReturnStep != status.None)
+            {
+                next = ReturnStep;
+                ReturnStep = status.None;
+            }
+            GoTo(next);
+        }
+
+        /// <summary>
+        /// Removes the stored package of the provider and class; returns false, as its driver is
+        /// then no more installed.
+        /// </summary>
+        private bool UninstallDriver(string provider, string driverClass)
+        {
+            string publishedName = DeviceDriverChecker.GetDriverINFFile(RunCommand("pnputil.exe", "-e"), provider, driverClass);
+            if (!String.IsNullOrEmpty(publishedName))
+                RunCommand("pnputil.exe", "-f -d " + publishedName.Substring(publishedName.IndexOf(':') + 1).Trim());
+            return false;
+        }
+
+        /// <summary>
+        /// For a device that Windows lists in error: removes and installs again its driver
+        /// (uninstallStep is UninstallDebugDriver or UninstallDownloadDriver), then runs the
+        /// current step once more.
+        /// </summary>
+        public void RepairDriver(status uninstallStep)
+        {
+            ReturnStep = AppStatus.step;
+            GoTo(uninstallStep);
         }
 
         /// <summary>
@@ -63,17 +208,43 @@ namespace EvdeZo
         private void ShowScreen()
         {
             string title = "Dlg_StartUpgrade_001";
-            string[] texts = new string[0];
+            List<string> lines = new List<string>();
             string picture = null;
             bool waitsForUser = false;
+            bool busy = false;
 
             switch (AppStatus.step)
             {
                 case status.Welcome:
                     title = "Dlg_Welcome_002";
-                    texts = new string[] { "Dlg_Welcome_003", "Dlg_Welcome_004", "Dlg_Welcome_005" };
+                    AddTexts(lines, "Dlg_Welcome_003", "Dlg_Welcome_004", "Dlg_Welcome_005");
                     picture = "picasso";
                     waitsForUser = true;
+                    break;
+                case status.CheckingUsbDriver:
+                    title = "Dlg_UsbInstall_001";
+                    AddTexts(lines, "Dlg_StartUpgrade_019");
+                    busy = true;
+                    break;
+                case status.InstallDebugDriver:
+                case status.InstallDownloadDriver:
+                case status.InstallRNDISDriver:
+                case status.InstallMTPDriver:
+                    title = "Dlg_UsbInstall_001";
+                    AddTexts(lines, "Dlg_UsbInstall_002");
+                    lines.Add(MultilanguageAgent.GetString("Dlg_UsbInstall_003") + " " + DriverFolders[AppStatus.step]);
+                    busy = true;
+                    break;
+                case status.UninstallDebugDriver:
+                case status.UninstallDownloadDriver:
+                    title = "Dlg_UsbInstall_001";
+                    lines.Add(MultilanguageAgent.GetString("Dlg_UsbInstall_006") + " " + DriverFolders[AppStatus.step]);
+                    busy = true;
+                    break;
+                case status.ErrorImg:
+                    title = "Dlg_ErrorDisplay_001";
+                    AddTexts(lines, ErrorTextID);
+                    picture = "Error";
                     break;
             }
 
@@ -82,13 +253,20 @@ namespace EvdeZo
             lblTitle.Font = new Font(fontName, 13F, FontStyle.Bold);
             Text = MultilanguageAgent.GetString("Dlg_Welcome_001");
             lblTitle.Text = MultilanguageAgent.GetString(title);
-            lblText.Text = string.Join(Environment.NewLine + Environment.NewLine, Array.ConvertAll(texts, MultilanguageAgent.GetString));
+            lblText.Text = string.Join(Environment.NewLine + Environment.NewLine, lines.ToArray());
             picImage.Image = (picture == null) ? null : MultilanguageAgent.GetBitmap(picture);
+            loadingControl.Visible = loadingControl.IsLoading = busy;
             lblLanguage.Text = MultilanguageAgent.GetString("Dlg_LanguageSelect_001");
             lblLanguage.Visible = cmbLanguage.Visible = (AppStatus.step == status.Welcome);
             btnNext.Text = MultilanguageAgent.GetString("Dlg_Welcome_006");
             btnNext.Enabled = waitsForUser;
             btnClose.Text = MultilanguageAgent.GetString("Dlg_Welcome_007");
+        }
+
+        private static void AddTexts(List<string> lines, params string[] textIDs)
+        {
+            foreach (string textID in textIDs)
+                lines.Add(MultilanguageAgent.GetString(textID));
         }
 
         private void btnNext_Click(object sender, EventArgs e)

@@ -11,7 +11,7 @@ namespace EvdeZo.Tests
     {
         public static readonly string Kit = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
 
-        private static string State { get { return Environment.GetEnvironmentVariable("EVDEZO_STANDIN"); } }
+        public static string State { get { return Environment.GetEnvironmentVariable("EVDEZO_STANDIN"); } }
 
         private static string File_ { get { return Path.Combine(State, "tablet"); } }
 
@@ -34,6 +34,24 @@ namespace EvdeZo.Tests
         public static void Set(string key, string value)
         {
             File.WriteAllLines(File_, File.ReadAllLines(File_).Select(line => line.StartsWith(key + "=") ? key + "=" + value : line));
+        }
+
+        /// <summary>
+        /// Puts packages into the driver store as the stand-in pnputil.exe does, by folder under
+        /// the kit's Driver folder.
+        /// </summary>
+        public static void StoreDrivers(params string[] folders)
+        {
+            foreach (string folder in folders)
+            {
+                string inf = Directory.GetFiles(Path.Combine(Kit, "Driver", folder), "*.inf")[0];
+                File.Copy(inf, Path.Combine(State, "store", "oem" + Store.Length + ".inf"));
+            }
+        }
+
+        public static string StoredFile(string publishedName)
+        {
+            return File.ReadAllText(Path.Combine(State, "store", publishedName));
         }
 
         /// <summary>
