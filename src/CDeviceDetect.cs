@@ -311,6 +311,7 @@ namespace EvdeZo
         /// <returns></returns>
         public static string DoEncryptX(string orgStr)
         {
+            gr = 5408;
             string orgStrWork = null;
             orgStrWork = TheString + orgStr;
             ushort outS = 0;
@@ -333,6 +334,7 @@ namespace EvdeZo
         }
         public static string DoEncryptHEX(string orgStr)
         {
+            gr = 5408;
             string orgStrWork = null;
             orgStrWork = TheString + orgStr;
             ushort outS = 0;
@@ -360,6 +362,7 @@ namespace EvdeZo
         /// <returns></returns>
         public static string DoDecryptX(string orgStr)
         {
+            dgr = 5408;
 
             string orgStrWork = null;
             orgStrWork = orgStr;
@@ -448,6 +451,7 @@ namespace EvdeZo
         }
         public static string DoDecryptHEX(string orgStr)
         {
+            dgr = 5408;
 
             string orgStrWork = null;
             orgStrWork = orgStr;

@@ -38,6 +38,7 @@ namespace EvdeZo
             this.txtCPUID = new System.Windows.Forms.TextBox();
             this.btnNext = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
+            this.tmrWait = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.picImage)).BeginInit();
             this.SuspendLayout();
             // 
@@ -112,6 +113,11 @@ namespace EvdeZo
             this.btnClose.TabIndex = 8;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
+            // tmrWait
+            // 
+            this.tmrWait.Interval = 1000;
+            this.tmrWait.Tick += new System.EventHandler(this.tmrWait_Tick);
+            // 
             // Form1
             // 
             this.AcceptButton = this.btnNext;
@@ -146,5 +152,6 @@ namespace EvdeZo
         private System.Windows.Forms.TextBox txtCPUID;
         private System.Windows.Forms.Button btnNext;
         private System.Windows.Forms.Button btnClose;
+        private System.Windows.Forms.Timer tmrWait;
     }
 }

@@ -22,6 +22,17 @@ namespace EvdeZo
         private const string RNDISDriverProvider = "Microsoft Corporation";
         private const string RNDISDriverClass = "Net";
 
+        // The USB ids under which Windows lists the tablet with USB debugging on, and in recovery
+        // mode.
+        private const string DebugDeviceID = @"USB\VID_0955&PID_7100";
+        private const string RecoveryDeviceID = @"USB\VID_0955&PID_7820";
+
+        /// <summary>
+        /// How long CheckDeviceConnect1 and ForceDeviceIntoRecoveryMode2 wait for the tablet.
+        /// </summary>
+        private const int DeviceConnectSeconds = 10;
+        private const int RecoveryModeSeconds = 60;
+
         /// <summary>
         /// The folder under Driver of each driver step.
         /// </summary>
@@ -33,6 +44,16 @@ namespace EvdeZo
             { status.UninstallDownloadDriver, "Download" },
             { status.InstallRNDISDriver, "RNDIS" },
             { status.InstallMTPDriver, "MTP" },
+        };
+
+        /// <summary>
+        /// The text of each failure screen: unplug and try again, no device, timeout.
+        /// </summary>
+        private static readonly Dictionary<status, string> FailTextIDs = new Dictionary<status, string>
+        {
+            { status.Fail1, "Dlg_ErrorDisplay_002" },
+            { status.Fail2, "Dlg_ErrorDisplay_004" },
+            { status.Fail3, "Dlg_ErrorDisplay_010" },
         };
 
         public AppScreenStatus AppStatus = new AppScreenStatus();
@@ -59,6 +80,27 @@ namespace EvdeZo
         /// The step that a driver repair goes back to, or None.
         /// </summary>
         private status ReturnStep = status.None;
+
+        /// <summary>
+        /// Seconds waited for the tablet by the current step.
+        /// </summary>
+        private int WaitSeconds;
+
+        private TFlashImageCommand FlashCommand;
+
+        private eUpgradeType UpgradeType;
+
+        /// <summary>
+        /// The command that puts the tablet into recovery mode, from the upgrade rules.
+        /// </summary>
+        private string ECCommand = string.Empty;
+
+        private string Adb { get { return Path.Combine(KitFolder, "adb.exe"); } }
+
+        private string ImageFile(string name)
+        {
+            return Path.Combine(KitFolder, "Image", name);
+        }
 
         public Form1(bool noEc)
         {
@@ -119,6 +161,34 @@ namespace EvdeZo
                 case status.UninstallDownloadDriver:
                     AppStatus.IsNVFlashDriverInstalled = UninstallDriver(DownloadDriverProvider, DownloadDriverClass);
                     GoTo(status.InstallDownloadDriver);
+                    break;
+                case status.Prep:
+                    Prepare();
+                    break;
+                case status.CheckDeviceConnect1:
+                    tmrWait.Start();
+                    WaitForDevice();
+                    break;
+                case status.KillADBServer:
+                    RunCommand(Adb, "kill-server");
+                    GoTo(status.StartADBServer);
+                    break;
+                case status.StartADBServer:
+                    RunCommand(Adb, "start-server");
+                    GoTo(status.ADBWakeLock);
+                    break;
+                case status.ADBWakeLock:
+                    RunCommand(Adb, "shell \"echo EvdeZo > /sys/power/wake_lock\"");
+                    GoTo(status.CheckImageSku);
+                    break;
+                case status.CheckImageSku:
+                    CheckImageSku();
+                    break;
+                case status.CheckImageSku2:
+                    CheckUpgradeType();
+                    break;
+                case status.CheckDeviceConnect2:
+                    GoTo(IsAdbDeviceFound(AppStatus.CheckDeviceConnectLogFile2) ? status.SBKInput : status.Fail1);
                     break;
             }
         }
@@ -192,11 +262,145 @@ namespace EvdeZo
         }
 
         /// <summary>
+        /// Reads the kit's image label and flashing command.
+        /// </summary>
+        private void Prepare()
+        {
+            AppStatus.IsGetNewImageProfile = AppStatus.NewVer.Parse(ImageOperator.GetVersionInformationFromFile(ImageFile("Version.txt")));
+            FlashCommand = TCommandAgent.GetFlashImageCommand(ImageFile("flash.cfg"), ImageFile("flash.sh"));
+            Log.AddLog("Image: " + AppStatus.NewVer.GetFullName() + Environment.NewLine + FlashCommand.CommandText + Environment.NewLine + FlashCommand.ShCommandText + Environment.NewLine + TCommandAgent.ErrorMessage);
+
+            if (!AppStatus.IsGetNewImageProfile || !String.IsNullOrEmpty(TCommandAgent.ErrorMessage))
+                ShowError("Dlg_ErrorDisplay_014");
+            else
+                GoTo(status.PrepReady);
+        }
+
+        /// <summary>
+        /// Writes the devices that adb lists into the log file and looks there for one online.
+        /// </summary>
+        private bool IsAdbDeviceFound(string logFile)
+        {
+            File.WriteAllText(logFile, RunCommand(Adb, "devices").ToString());
+            return ImageOperator.CompareTextFromFile(logFile, "\tdevice");
+        }
+
+        /// <summary>
+        /// The devices of the USB id that Windows lists, or null when the search fails.
+        /// </summary>
+        private TSearchDeviceItem SearchDevice(string deviceID)
+        {
+            TSearchDeviceItem device = new TSearchDeviceItem(deviceID);
+            if (TDeviceAgent.SearchDevice(new List<TSearchDeviceItem> { device }))
+                return device;
+            Log.AddLog("SearchDevice " + deviceID + ": " + TDeviceAgent.ErrorMessage);
+            return null;
+        }
+
+        private static bool IsListed(TSearchDeviceItem device, eDeviceStatus deviceStatus)
+        {
+            return (device != null) && device.DeviceList.Exists(item => item.Status == deviceStatus);
+        }
+
+        /// <summary>
+        /// One look for the tablet, on entering a waiting step and then each second.
+        /// </summary>
+        private void WaitForDevice()
+        {
+            status next = status.None;
+            if (AppStatus.step == status.CheckDeviceConnect1)
+            {
+                if (IsAdbDeviceFound(AppStatus.CheckDeviceConnectLogFile1))
+                    next = status.KillADBServer;
+                else if (IsListed(SearchDevice(DebugDeviceID), eDeviceStatus.Error))
+                    next = status.UninstallDebugDriver;
+                else if (++WaitSeconds >= DeviceConnectSeconds)
+                    next = status.Fail2;
+            }
+
+            if (next != status.None)
+            {
+                tmrWait.Stop();
+                if (next == status.UninstallDebugDriver)
+                    RepairDriver(next);
+                else
+                    GoTo(next);
+            }
+        }
+
+        private void tmrWait_Tick(object sender, EventArgs e)
+        {
+            WaitForDevice();
+        }
+
+        /// <summary>
+        /// Reads the tablet's image label, up to three times, and compares the kit's with it.
+        /// </summary>
+        private void CheckImageSku()
+        {
+            AppStatus.IsGetOriginalImageProfile = false;
+            AppStatus.DetectImageProfileCount = 0;
+            while (!AppStatus.IsGetOriginalImageProfile && AppStatus.DetectImageProfileCount < 3)
+            {
+                AppStatus.DetectImageProfileCount++;
+                AppStatus.IsGetOriginalImageProfile = AppStatus.MachineVer.Parse(RunCommand(Adb, "shell getprop ro.build.display.id").ToString().Trim());
+            }
+
+            if (!AppStatus.IsGetOriginalImageProfile)
+            {
+                ShowError("Dlg_ErrorDisplay_015");
+                return;
+            }
+            switch (AppStatus.NewVer.CompareTo(AppStatus.MachineVer))
+            {
+                case eCompareResult.Pass:
+                    GoTo(status.CheckImageSku2);
+                    break;
+                case eCompareResult.VersionFail:
+                    ShowError("Dlg_ErrorDisplay_011");
+                    break;
+                default:
+                    Log.AddLog("Different field: " + AppStatus.NewVer.CompareToByFiled(AppStatus.MachineVer));
+                    ShowError("Dlg_ErrorDisplay_013");
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Decides by the upgrade rules of the kit between a Major and a Minor upgrade, and the
+        /// EC command for the tablet's version.
+        /// </summary>
+        private void CheckUpgradeType()
+        {
+            string tabletVersion = AppStatus.MachineVer.Version;
+            if (File.Exists(ImageFile("EUU.cfg")))
+            {
+                using (TEUUVerCheck rules = new TEUUVerCheck())
+                {
+                    rules.LoadConfigForFile(ImageFile("EUU.cfg"));
+                    if (!rules.IsAccess(tabletVersion))
+                    {
+                        ShowError("Dlg_ErrorDisplay_013");
+                        return;
+                    }
+                    UpgradeType = rules.GetUpgradeType(tabletVersion);
+                    ECCommand = rules.GetECCommand(tabletVersion);
+                }
+            }
+            else
+            {
+                UpgradeType = AppStatus.MachineVer.CompareVersionOrder(AppStatus.NewVer, ref ECCommand, ImageFile("VerCheck.cfg")) ? eUpgradeType.Major : eUpgradeType.Minor;
+            }
+            Log.AddLog("Upgrade: " + UpgradeType.ToString() + ", EC command: " + ECCommand);
+            GoTo(status.CheckDeviceConnect2);
+        }
+
+        /// <summary>
         /// For a device that Windows lists in error: removes and installs again its driver
         /// (uninstallStep is UninstallDebugDriver or UninstallDownloadDriver), then runs the
         /// current step once more.
         /// </summary>
-        public void RepairDriver(status uninstallStep)
+        private void RepairDriver(status uninstallStep)
         {
             ReturnStep = AppStatus.step;
             GoTo(uninstallStep);
@@ -241,9 +445,40 @@ namespace EvdeZo
                     lines.Add(MultilanguageAgent.GetString("Dlg_UsbInstall_006") + " " + DriverFolders[AppStatus.step]);
                     busy = true;
                     break;
+                case status.OpenUsbDebugging:
+                    AddTexts(lines, "Dlg_OpenUsbDebugging_001");
+                    picture = "L" + MultilanguageAgent.LCID.ToString() + "_UsbDebugMode";
+                    waitsForUser = true;
+                    break;
+                case status.Prep:
+                case status.CheckImageSku2:
+                    AddTexts(lines, "Dlg_StartUpgrade_005");
+                    busy = true;
+                    break;
+                case status.PrepReady:
+                    AddTexts(lines, "Dlg_StartUpgrade_002");
+                    picture = "Device";
+                    waitsForUser = true;
+                    break;
+                case status.CheckDeviceConnect1:
+                case status.CheckDeviceConnect2:
+                    AddTexts(lines, "Dlg_StartUpgrade_003");
+                    picture = "Device";
+                    busy = true;
+                    break;
+                case status.KillADBServer:
+                case status.StartADBServer:
+                case status.ADBWakeLock:
+                case status.CheckImageSku:
+                    AddTexts(lines, "Dlg_StartUpgrade_004");
+                    busy = true;
+                    break;
                 case status.ErrorImg:
+                case status.Fail1:
+                case status.Fail2:
+                case status.Fail3:
                     title = "Dlg_ErrorDisplay_001";
-                    AddTexts(lines, ErrorTextID);
+                    AddTexts(lines, FailTextIDs.ContainsKey(AppStatus.step) ? FailTextIDs[AppStatus.step] : ErrorTextID);
                     picture = "Error";
                     break;
             }
@@ -276,6 +511,13 @@ namespace EvdeZo
                 case status.Welcome:
                     GoTo(status.CheckingUsbDriver);
                     break;
+                case status.OpenUsbDebugging:
+                    GoTo(status.Prep);
+                    break;
+                case status.PrepReady:
+                    WaitSeconds = 0;
+                    GoTo(status.CheckDeviceConnect1);
+                    break;
             }
         }
 
@@ -292,6 +534,7 @@ namespace EvdeZo
 
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
+            tmrWait.Stop();
             Log.Dispose();
         }
     }

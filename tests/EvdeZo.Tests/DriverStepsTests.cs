@@ -58,7 +58,7 @@ namespace EvdeZo.Tests
         }
 
         [Fact]
-        public void ARepairRemovesTheStoredPackageAndInstallsTheKitsOne()
+        public void ATabletInErrorGetsItsDriverRemovedAndInstalledAgain()
         {
             Tablet.Reset();
             Tablet.StoreDrivers(AllDrivers);
@@ -66,10 +66,9 @@ namespace EvdeZo.Tests
             File.WriteAllText(Path.Combine(Tablet.State, "store", "oem0.inf"), kitDebugPackage.Replace("PID_7100", "PID_7000"));
             using (Wizard wizard = new Wizard())
             {
-                wizard.Next();
-                wizard.WaitFor(status.OpenUsbDebugging);
-                wizard.Form.RepairDriver(status.UninstallDebugDriver);
-                Assert.Equal(status.OpenUsbDebugging, wizard.Step);
+                wizard.NextTo(status.OpenUsbDebugging);
+                wizard.NextTo(status.PrepReady);
+                wizard.NextTo(status.SBKInput);
                 Assert.Equal(4, Tablet.Store.Length);
                 Assert.Equal(kitDebugPackage, Tablet.StoredFile("oem0.inf"));
             }

@@ -36,6 +36,12 @@ namespace EvdeZo.Tests
             Find<Button>("btnNext").PerformClick();
         }
 
+        public void NextTo(status step, int seconds = 10)
+        {
+            Next();
+            WaitFor(step, seconds);
+        }
+
         /// <summary>
         /// Pumps the window's messages until it reaches the step, and fails past the time.
         /// </summary>
