@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Text;
@@ -95,6 +96,17 @@ namespace EvdeZo
         /// </summary>
         private string ECCommand = string.Empty;
 
+        /// <summary>
+        /// The secure-boot key of the tablet, made from its CPUID.
+        /// </summary>
+        private string SBK = string.Empty;
+
+        /// <summary>
+        /// What nvflash.exe has written so far, and its last line.
+        /// </summary>
+        private StringBuilder FlashOutput = new StringBuilder();
+        private string FlashProgress = string.Empty;
+
         private string Adb { get { return Path.Combine(KitFolder, "adb.exe"); } }
 
         private string ImageFile(string name)
@@ -189,6 +201,19 @@ namespace EvdeZo
                     break;
                 case status.CheckDeviceConnect2:
                     GoTo(IsAdbDeviceFound(AppStatus.CheckDeviceConnectLogFile2) ? status.SBKInput : status.Fail1);
+                    break;
+                case status.ForceDeviceIntoRecoveryMode1:
+                    if (IsECCommandSent())
+                        RunCommand(Adb, ECCommand);
+                    WaitSeconds = 0;
+                    GoTo(status.ForceDeviceIntoRecoveryMode2);
+                    break;
+                case status.ForceDeviceIntoRecoveryMode2:
+                    tmrWait.Start();
+                    WaitForDevice();
+                    break;
+                case status.Upgrading:
+                    StartFlashing();
                     break;
             }
         }
@@ -317,11 +342,23 @@ namespace EvdeZo
                 else if (++WaitSeconds >= DeviceConnectSeconds)
                     next = status.Fail2;
             }
+            else if (AppStatus.step == status.ForceDeviceIntoRecoveryMode2)
+            {
+                TSearchDeviceItem device = SearchDevice(RecoveryDeviceID);
+                if (device == null)
+                    next = status.Fail2;
+                else if (IsListed(device, eDeviceStatus.OK))
+                    next = status.Upgrading;
+                else if (IsListed(device, eDeviceStatus.Error))
+                    next = status.UninstallDownloadDriver;
+                else if (++WaitSeconds >= RecoveryModeSeconds)
+                    next = status.Fail3;
+            }
 
             if (next != status.None)
             {
                 tmrWait.Stop();
-                if (next == status.UninstallDebugDriver)
+                if (next == status.UninstallDebugDriver || next == status.UninstallDownloadDriver)
                     RepairDriver(next);
                 else
                     GoTo(next);
@@ -393,6 +430,87 @@ namespace EvdeZo
             }
             Log.AddLog("Upgrade: " + UpgradeType.ToString() + ", EC command: " + ECCommand);
             GoTo(status.CheckDeviceConnect2);
+        }
+
+        /// <summary>
+        /// Makes the secure-boot key from the CPUID that the user typed.
+        /// </summary>
+        private void EnterCPUID()
+        {
+            string cpuid = txtCPUID.Text.Trim();
+            if (cpuid.Length == 0)
+            {
+                ShowMessageBox(MultilanguageAgent.GetString("Dlg_SBKInput_003"), MultilanguageAgent.GetString("Dlg_SBKInput_001"), MessageBoxButtons.OK);
+                return;
+            }
+
+            string encoderOutput = string.Empty;
+            int result = SBKLibrary.GetEncoder(cpuid, ref encoderOutput);
+            SBK = encoderOutput.Split('\0')[0];
+            Log.AddLog("GetEncoder(" + cpuid + "): " + result.ToString());
+
+            if (SBK.Length == 0)
+                ShowError("Dlg_StartUpgrade_020");
+            else
+                GoTo(status.Upgrade);
+        }
+
+        /// <summary>
+        /// Without NOEC the tablet is put into recovery mode by the EC command of the upgrade
+        /// rules; otherwise, or without one, by hand.
+        /// </summary>
+        private bool IsECCommandSent()
+        {
+            return !AppStatus.NoEc && !String.IsNullOrEmpty(ECCommand);
+        }
+
+        /// <summary>
+        /// Runs nvflash.exe in the background: a Major upgrade with the arguments of flash.sh, a
+        /// Minor one with the download list of flash.cfg.
+        /// </summary>
+        private void StartFlashing()
+        {
+            CMDBackgroundWorker worker = new CMDBackgroundWorker();
+            worker.DataReader.Command = Path.Combine(KitFolder, "nvflash.exe");
+            worker.DataReader.WorkingDirectory = Path.Combine(KitFolder, "Image");
+            worker.DataReader.CommandArgument = "--sbk " + SBK + " " + ((UpgradeType == eUpgradeType.Major) ? FlashCommand.ShCommandText : FlashCommand.CommandText);
+            worker.DataReader.DumpBuffer = DumpBufferType.dbtDump;
+            worker.DataReader.UseStream = true;
+            worker.DataReader.ReceivedStreamData += FlashWorker_ReceivedStreamData;
+            worker.RunWorkerCompleted += FlashWorker_RunWorkerCompleted;
+            Log.AddLog(worker.DataReader.Command + " " + worker.DataReader.CommandArgument);
+            worker.StartWrok();
+        }
+
+        /// <summary>
+        /// Comes on a thread of the pool, one line at a time, and null at the end.
+        /// </summary>
+        private void FlashWorker_ReceivedStreamData(object sender, string Content, EventArgs e)
+        {
+            if (Content == null)
+                return;
+            lock (FlashOutput)
+                FlashOutput.AppendLine(Content);
+            BeginInvoke(new Action(() =>
+            {
+                Log.AddLog(Content);
+                FlashProgress = Content;
+                ShowScreen();
+            }));
+        }
+
+        /// <summary>
+        /// The upgrade has succeeded when nvflash.exe has sent the last image.
+        /// </summary>
+        private void FlashWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            BeginInvoke(new Action(() =>
+            {
+                bool flashed;
+                lock (FlashOutput)
+                    flashed = FlashOutput.ToString().Contains(FlashCommand.LastImage + " sent successfully");
+                GoTo(flashed ? status.Finish : status.Fail1);
+            }));
         }
 
         /// <summary>
@@ -473,6 +591,35 @@ namespace EvdeZo
                     AddTexts(lines, "Dlg_StartUpgrade_004");
                     busy = true;
                     break;
+                case status.SBKInput:
+                    title = "Dlg_SBKInput_001";
+                    AddTexts(lines, "Dlg_SBKInput_002");
+                    waitsForUser = true;
+                    break;
+                case status.Upgrade:
+                    AddTexts(lines, "Dlg_StartUpgrade_008", "Dlg_StartUpgrade_009", "Dlg_StartUpgrade_010", "Dlg_StartUpgrade_011");
+                    lines.Add(MultilanguageAgent.GetString("Dlg_StartUpgrade_017") + " " + AppStatus.MachineVer.Version + Environment.NewLine + MultilanguageAgent.GetString("Dlg_StartUpgrade_018") + " " + AppStatus.NewVer.Version);
+                    picture = "Alert";
+                    waitsForUser = true;
+                    break;
+                case status.ForceDeviceIntoRecoveryMode1:
+                case status.ForceDeviceIntoRecoveryMode2:
+                    AddTexts(lines, IsECCommandSent() ? "Dlg_StartUpgrade_014" : "Dlg_StartUpgrade_015");
+                    if (AppStatus.step == status.ForceDeviceIntoRecoveryMode2)
+                        AddTexts(lines, "Dlg_StartUpgrade_016");
+                    busy = true;
+                    break;
+                case status.Upgrading:
+                    title = "Dlg_Upgrading_001";
+                    AddTexts(lines, "Dlg_Upgrading_002", "Dlg_Upgrading_003");
+                    lines.Add(MultilanguageAgent.GetString("Dlg_Upgrading_004") + " " + FlashProgress);
+                    busy = true;
+                    break;
+                case status.Finish:
+                    title = "Dlg_Finished_001";
+                    AddTexts(lines, "Dlg_Finished_002", "Dlg_Finished_003", "Dlg_Finished_004");
+                    picture = "picasso";
+                    break;
                 case status.ErrorImg:
                 case status.Fail1:
                 case status.Fail2:
@@ -493,9 +640,13 @@ namespace EvdeZo
             loadingControl.Visible = loadingControl.IsLoading = busy;
             lblLanguage.Text = MultilanguageAgent.GetString("Dlg_LanguageSelect_001");
             lblLanguage.Visible = cmbLanguage.Visible = (AppStatus.step == status.Welcome);
-            btnNext.Text = MultilanguageAgent.GetString("Dlg_Welcome_006");
+            txtCPUID.Visible = (AppStatus.step == status.SBKInput);
+            if (txtCPUID.Visible)
+                txtCPUID.Focus();
+            btnNext.Text = MultilanguageAgent.GetString((AppStatus.step == status.Upgrade) ? "Dlg_StartUpgrade_012" : "Dlg_Welcome_006");
             btnNext.Enabled = waitsForUser;
             btnClose.Text = MultilanguageAgent.GetString("Dlg_Welcome_007");
+            btnClose.Enabled = (AppStatus.step != status.Upgrading);
         }
 
         private static void AddTexts(List<string> lines, params string[] textIDs)
@@ -517,6 +668,12 @@ namespace EvdeZo
                 case status.PrepReady:
                     WaitSeconds = 0;
                     GoTo(status.CheckDeviceConnect1);
+                    break;
+                case status.SBKInput:
+                    EnterCPUID();
+                    break;
+                case status.Upgrade:
+                    GoTo(status.ForceDeviceIntoRecoveryMode1);
                     break;
             }
         }

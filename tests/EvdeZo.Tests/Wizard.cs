@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -54,6 +55,16 @@ namespace EvdeZo.Tests
                 Thread.Sleep(20);
             }
             Assert.Equal(step, Step);
+        }
+
+        /// <summary>
+        /// UpdateLog.txt, which the window holds open.
+        /// </summary>
+        public string Log()
+        {
+            using (FileStream log = new FileStream(Path.Combine(Tablet.Kit, "UpdateLog.txt"), FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (StreamReader reader = new StreamReader(log))
+                return reader.ReadToEnd();
         }
 
         public void Dispose()
