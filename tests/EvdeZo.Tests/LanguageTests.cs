@@ -1,5 +1,7 @@
 using System.Globalization;
+using System.Reflection;
 using System.Threading;
+using EvdeZo.Properties;
 using Xunit;
 
 namespace EvdeZo.Tests
@@ -23,14 +25,27 @@ namespace EvdeZo.Tests
         }
 
         [Fact]
-        public void AutoSelectListsTheLanguagesAndFallsBackToEnglish()
+        public void AutoSelectListsTheLanguagesAndPicksThatOfWindows()
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             MultilanguageAgent.AutoSelectLanguageLCID();
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-            Assert.Equal(1033, MultilanguageAgent.LCID);
+            Assert.Equal(1031, MultilanguageAgent.LCID);
             Assert.Equal("1033", MultilanguageAgent.LanguageList["English"]);
-            Assert.Single(MultilanguageAgent.LanguageList);
+            Assert.Equal(16, MultilanguageAgent.LanguageList.Count);
+        }
+
+        [Fact]
+        public void EveryListedLanguageHasEveryText()
+        {
+            MultilanguageAgent.AutoSelectLanguageLCID();
+            foreach (PropertyInfo property in typeof(Resources).GetProperties(BindingFlags.Public | BindingFlags.Static))
+            {
+                if (!property.Name.StartsWith("L1033_") || property.PropertyType != typeof(string))
+                    continue;
+                foreach (string lcid in MultilanguageAgent.LanguageList.Values)
+                    Assert.False(string.IsNullOrWhiteSpace(Resources.ResourceManager.GetString("L" + lcid + property.Name.Substring(5))), lcid + property.Name.Substring(5));
+            }
         }
     }
 }

@@ -25,20 +25,23 @@ namespace EvdeZo.Tests
         }
 
         [Fact]
-        public void ChoosingAnotherLanguageRedrawsTheTexts()
+        public void OpensInTheLanguageOfWindowsAndRedrawsInTheChosenOne()
         {
-            // Only English is in the resources yet: a test-made entry names the French texts.
-            MultilanguageAgent.AutoSelectLanguageLCID();
-            MultilanguageAgent.LanguageList.Add("Test", "1036");
-            using (Form1 form = new Form1(false))
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            using (Wizard wizard = new Wizard())
             {
-                Label title = (Label)form.Controls.Find("lblTitle", true)[0];
-                string english = title.Text;
-                ((ComboBox)form.Controls.Find("cmbLanguage", true)[0]).SelectedItem = "Test";
-                Assert.Equal(1036, MultilanguageAgent.LCID);
-                Assert.NotEqual(english, title.Text);
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                Assert.Equal("Deutsch", wizard.Find<ComboBox>("cmbLanguage").SelectedItem);
+                Assert.Equal(Resources.L1031_Dlg_Welcome_002, wizard.Text("lblTitle"));
+                Assert.Equal(16, wizard.Find<ComboBox>("cmbLanguage").Items.Count);
+
+                wizard.Find<ComboBox>("cmbLanguage").SelectedItem = "日本語";
+                Assert.Equal(1041, MultilanguageAgent.LCID);
+                Assert.Equal(Resources.L1041_Dlg_Welcome_002, wizard.Text("lblTitle"));
+                Assert.Contains(Resources.L1041_Dlg_Welcome_004, wizard.Text("lblText"));
+                Assert.Equal(Resources.L1041_Dlg_Welcome_006, wizard.Text("btnNext"));
+                Assert.Equal("ICONIA TAB アップグレード ツール", wizard.Form.Text);
             }
-            MultilanguageAgent.AutoSelectLanguageLCID();
         }
     }
 }
