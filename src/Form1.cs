@@ -328,7 +328,8 @@ namespace EvdeZo
         }
 
         /// <summary>
-        /// One look for the tablet, on entering a waiting step and then each second.
+        /// One look for the tablet, on entering a waiting step and then each second. Every look
+        /// that does not find it counts towards the time limit, driver repairs included.
         /// </summary>
         private void WaitForDevice()
         {
@@ -337,10 +338,10 @@ namespace EvdeZo
             {
                 if (IsAdbDeviceFound(AppStatus.CheckDeviceConnectLogFile1))
                     next = status.KillADBServer;
-                else if (IsListed(SearchDevice(DebugDeviceID), eDeviceStatus.Error))
-                    next = status.UninstallDebugDriver;
                 else if (++WaitSeconds >= DeviceConnectSeconds)
                     next = status.Fail2;
+                else if (IsListed(SearchDevice(DebugDeviceID), eDeviceStatus.Error))
+                    next = status.UninstallDebugDriver;
             }
             else if (AppStatus.step == status.ForceDeviceIntoRecoveryMode2)
             {
@@ -349,10 +350,10 @@ namespace EvdeZo
                     next = status.Fail2;
                 else if (IsListed(device, eDeviceStatus.OK))
                     next = status.Upgrading;
-                else if (IsListed(device, eDeviceStatus.Error))
-                    next = status.UninstallDownloadDriver;
                 else if (++WaitSeconds >= RecoveryModeSeconds)
                     next = status.Fail3;
+                else if (IsListed(device, eDeviceStatus.Error))
+                    next = status.UninstallDownloadDriver;
             }
 
             if (next != status.None)
