@@ -6,14 +6,12 @@ namespace EvdeZo.Tests
 {
     public class DeviceStepsTests
     {
-        private static readonly string[] AllDrivers = { "Debug", "Download", "RNDIS", "MTP" };
-
         /// <summary>
         /// A tablet with its drivers stored, and the window waiting on PrepReady.
         /// </summary>
         private static Wizard ToPrepReady()
         {
-            Tablet.StoreDrivers(AllDrivers);
+            Tablet.StoreKitDrivers();
             Wizard wizard = new Wizard();
             wizard.NextTo(status.OpenUsbDebugging);
             wizard.NextTo(status.PrepReady);
@@ -24,7 +22,7 @@ namespace EvdeZo.Tests
         public void GoesFromUsbDebuggingToTheKeyInput()
         {
             Tablet.Reset();
-            Tablet.StoreDrivers(AllDrivers);
+            Tablet.StoreKitDrivers();
             using (Wizard wizard = new Wizard())
             {
                 wizard.NextTo(status.OpenUsbDebugging);

@@ -5,8 +5,6 @@ namespace EvdeZo.Tests
 {
     public class DriverStepsTests
     {
-        private static readonly string[] AllDrivers = { "Debug", "Download", "RNDIS", "MTP" };
-
         [Fact]
         public void NextOnWelcomeInstallsTheMissingDrivers()
         {
@@ -25,7 +23,7 @@ namespace EvdeZo.Tests
         public void AFullStoreInstallsNothing()
         {
             Tablet.Reset();
-            Tablet.StoreDrivers(AllDrivers);
+            Tablet.StoreKitDrivers();
             using (Wizard wizard = new Wizard())
             {
                 wizard.Next();
@@ -61,7 +59,7 @@ namespace EvdeZo.Tests
         public void ATabletInErrorGetsItsDriverRemovedAndInstalledAgain()
         {
             Tablet.Reset();
-            Tablet.StoreDrivers(AllDrivers);
+            Tablet.StoreKitDrivers();
             string kitDebugPackage = Tablet.StoredFile("oem0.inf");
             File.WriteAllText(Path.Combine(Tablet.State, "store", "oem0.inf"), kitDebugPackage.Replace("PID_7100", "PID_7000"));
             using (Wizard wizard = new Wizard())

@@ -37,12 +37,12 @@ namespace EvdeZo.Tests
         }
 
         /// <summary>
-        /// Puts packages into the driver store as the stand-in pnputil.exe does, by folder under
-        /// the kit's Driver folder.
+        /// Puts the kit's four packages into the driver store as the stand-in pnputil.exe does,
+        /// as oem0.inf (Debug) to oem3.inf (MTP).
         /// </summary>
-        public static void StoreDrivers(params string[] folders)
+        public static void StoreKitDrivers()
         {
-            foreach (string folder in folders)
+            foreach (string folder in new[] { "Debug", "Download", "RNDIS", "MTP" })
             {
                 string inf = Directory.GetFiles(Path.Combine(Kit, "Driver", folder), "*.inf")[0];
                 File.Copy(inf, Path.Combine(State, "store", "oem" + Store.Length + ".inf"));

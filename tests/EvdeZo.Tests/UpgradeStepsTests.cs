@@ -13,7 +13,7 @@ namespace EvdeZo.Tests
         /// </summary>
         private static Wizard ToSBKInput(bool noEc = false)
         {
-            Tablet.StoreDrivers("Debug", "Download", "RNDIS", "MTP");
+            Tablet.StoreKitDrivers();
             Wizard wizard = new Wizard(noEc);
             wizard.NextTo(status.OpenUsbDebugging);
             wizard.NextTo(status.PrepReady);
