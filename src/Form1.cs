@@ -122,6 +122,7 @@ namespace EvdeZo
             AppStatus.CheckDeviceConnectLogFile2 = Path.Combine(KitFolder, "CheckDeviceConnect2.log");
             Log = new UpdateLogAgent(Path.Combine(KitFolder, "UpdateLog.txt"));
             Icon = MultilanguageAgent.GetIcon("IMCheckApp");
+            SetLanguageFont();
 
             foreach (KeyValuePair<string, string> language in MultilanguageAgent.LanguageList)
             {
@@ -631,9 +632,6 @@ namespace EvdeZo
                     break;
             }
 
-            string fontName = MultilanguageAgent.GetFontFamily();
-            Font = new Font(fontName, 9F);
-            lblTitle.Font = new Font(fontName, 13F, FontStyle.Bold);
             Text = MultilanguageAgent.GetString("Dlg_Welcome_001");
             lblTitle.Text = MultilanguageAgent.GetString(title);
             lblText.Text = string.Join(Environment.NewLine + Environment.NewLine, lines.ToArray());
@@ -648,6 +646,17 @@ namespace EvdeZo
             btnNext.Enabled = waitsForUser;
             btnClose.Text = MultilanguageAgent.GetString("Dlg_Welcome_007");
             btnClose.Enabled = (AppStatus.step != status.Upgrading);
+        }
+
+        /// <summary>
+        /// The fonts of the current language, set when the language is chosen rather than on each
+        /// redraw (Upgrading redraws for every line of nvflash.exe).
+        /// </summary>
+        private void SetLanguageFont()
+        {
+            string fontName = MultilanguageAgent.GetFontFamily();
+            Font = new Font(fontName, 9F);
+            lblTitle.Font = new Font(fontName, 13F, FontStyle.Bold);
         }
 
         private static void AddTexts(List<string> lines, params string[] textIDs)
@@ -687,6 +696,7 @@ namespace EvdeZo
         private void cmbLanguage_SelectedIndexChanged(object sender, EventArgs e)
         {
             MultilanguageAgent.LCID = int.Parse(MultilanguageAgent.LanguageList[(string)cmbLanguage.SelectedItem]);
+            SetLanguageFont();
             ShowScreen();
         }
 
