@@ -13,7 +13,7 @@ namespace EvdeZo.Tests
 
         public static string State { get { return Environment.GetEnvironmentVariable("EVDEZO_STANDIN"); } }
 
-        private static string File_ { get { return Path.Combine(State, "tablet"); } }
+        private static string TabletFile { get { return Path.Combine(State, "tablet"); } }
 
         /// <summary>
         /// The tablet of tablet.default, on in mode adb; the driver store empty.
@@ -23,17 +23,17 @@ namespace EvdeZo.Tests
             if (Directory.Exists(State))
                 Directory.Delete(State, true);
             Directory.CreateDirectory(Path.Combine(State, "store"));
-            File.Copy(Path.Combine(Kit, "tablet.default"), File_);
+            File.Copy(Path.Combine(Kit, "tablet.default"), TabletFile);
         }
 
         public static string Get(string key)
         {
-            return File.ReadAllLines(File_).First(line => line.StartsWith(key + "=")).Substring(key.Length + 1);
+            return File.ReadAllLines(TabletFile).First(line => line.StartsWith(key + "=")).Substring(key.Length + 1);
         }
 
         public static void Set(string key, string value)
         {
-            File.WriteAllLines(File_, File.ReadAllLines(File_).Select(line => line.StartsWith(key + "=") ? key + "=" + value : line));
+            File.WriteAllLines(TabletFile, File.ReadAllLines(TabletFile).Select(line => line.StartsWith(key + "=") ? key + "=" + value : line));
         }
 
         /// <summary>
