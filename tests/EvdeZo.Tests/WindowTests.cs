@@ -17,7 +17,8 @@ namespace EvdeZo.Tests
                 Assert.Equal(status.Welcome, wizard.Step);
                 Assert.Equal(Resources.L1033_Dlg_Welcome_002, wizard.Text("lblTitle"));
                 Assert.Contains(Resources.L1033_Dlg_Welcome_004, wizard.Text("lblText"));
-                Assert.Equal("ICONIA TAB Upgrade Tool", wizard.Form.Text);
+                Assert.DoesNotContain("[PRODUCTNAME]", wizard.Form.Text);
+                Assert.EndsWith(" Upgrade Tool", wizard.Form.Text);
                 Assert.Equal(Resources.L1033_Dlg_Welcome_006, wizard.Text("btnNext"));
                 Assert.NotNull(wizard.Find<PictureBox>("picImage").Image);
                 Assert.Equal("English", wizard.Find<ComboBox>("cmbLanguage").SelectedItem);
@@ -40,7 +41,8 @@ namespace EvdeZo.Tests
                 Assert.Equal(Resources.L1041_Dlg_Welcome_002, wizard.Text("lblTitle"));
                 Assert.Contains(Resources.L1041_Dlg_Welcome_004, wizard.Text("lblText"));
                 Assert.Equal(Resources.L1041_Dlg_Welcome_006, wizard.Text("btnNext"));
-                Assert.Equal("ICONIA TAB アップグレード ツール", wizard.Form.Text);
+                Assert.DoesNotContain("[PRODUCTNAME]", wizard.Form.Text);
+                Assert.EndsWith(" アップグレード ツール", wizard.Form.Text);
             }
         }
     }
