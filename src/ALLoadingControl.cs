@@ -120,6 +120,8 @@ namespace EvdeZo
                     GLoadingImage = value;
                     // Both bitmaps are sized to the control when the image is assigned and are
                     // rebuilt on resize.
+                    GLoadingBitmap?.Dispose();
+                    GBufferBitmap?.Dispose();
                     GLoadingBitmap = new Bitmap(GLoadingImage, Width, Height);
                     GBufferBitmap = new Bitmap(Width, Height);
                     GAngle = 0;
@@ -165,15 +167,22 @@ namespace EvdeZo
             int tmpLeft = Left;
             int tmpTop = Top;
 
-            // Needs GLoadingImage, which the constructor sets from resources.
-            GLoadingBitmap = new Bitmap(GLoadingImage, Width, Height);
-            GBufferBitmap = new Bitmap(Width, Height);
+            // Needs GLoadingImage, which the constructor sets from resources. A collapsed
+            // control keeps the bitmaps it had.
+            if (Width > 0 && Height > 0)
+            {
+                GLoadingBitmap.Dispose();
+                GBufferBitmap.Dispose();
+                GLoadingBitmap = new Bitmap(GLoadingImage, Width, Height);
+                GBufferBitmap = new Bitmap(Width, Height);
+            }
             GAngle = 0;
             DrawImage();
             Refresh();
 
             Left = tmpLeft;
             Top = tmpTop;
+            base.OnResize(e);
         }
 
         protected override void OnPaint(PaintEventArgs e)

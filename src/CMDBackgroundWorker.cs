@@ -77,9 +77,8 @@ namespace EvdeZo
             {
                 if (RunningCount > 0)
                 {
-                    // Runs RunningCount - 1 times, so StartWrok(3) runs the command twice and
-                    // StartWrok(1) does not run it at all.
-                    while (RunningIndex < (RunningCount - 1))
+                    // Runs the command RunningCount times.
+                    while (RunningIndex < RunningCount)
                     {
                         WorkerReportsProgress = true;
                         DataReader.RunApplication();

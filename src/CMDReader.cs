@@ -23,6 +23,10 @@ namespace EvdeZo
         public DumpBufferType DumpBuffer = DumpBufferType.dbtNone;
         public bool ShowCMDScreen = false;
         public int ExitCode = 0;
+        /// <summary>
+        /// Why the last RunApplication returned false; empty when it did not.
+        /// </summary>
+        public string ErrorMessage = string.Empty;
         public StringBuilder ConsoleOutput = new StringBuilder();
         public bool UseStream = false;
         /// <summary>
@@ -65,6 +69,7 @@ namespace EvdeZo
         public bool RunApplication()
         {
             bool rStatus = false;
+            ErrorMessage = string.Empty;
 
             try
             {
@@ -84,14 +89,17 @@ namespace EvdeZo
                 }
 
                 // Streaming reads redirected output, so it also needs DumpBuffer not set to
-                // dbtNone; otherwise BeginOutputReadLine throws, and the error is reported only as
-                // false.
+                // dbtNone; otherwise BeginOutputReadLine throws, and the error is reported as false
+                // and in ErrorMessage.
                 if (UseStream)
                 {
                     MainProcess.OutputDataReceived += new DataReceivedEventHandler(MainProcess_OutputDataReceived);
                     MainProcess.Start();
                     MainProcess.BeginOutputReadLine();
+                    MainProcess.StandardInput.Write(ConsoleInput.ToString());
+                    MainProcess.StandardInput.Close();
                     MainProcess.WaitForExit();
+                    ExitCode = MainProcess.ExitCode;
                     MainProcess.Close();
 
                 }
@@ -103,6 +111,8 @@ namespace EvdeZo
                     // the process.
                     if (DumpBuffer != DumpBufferType.dbtNone)
                     {
+                        MainProcess.StandardInput.Write(ConsoleInput.ToString());
+                        MainProcess.StandardInput.Close();
                         if (DumpBuffer == DumpBufferType.dbtDumpRead)
                         {
                             ConsoleOutput.Length = 0;
@@ -111,16 +121,20 @@ namespace EvdeZo
                             ConsoleOutput.Append(MainProcess.StandardOutput.ReadToEnd());
                         }
                         MainProcess.WaitForExit();
+                        ExitCode = MainProcess.ExitCode;
                         MainProcess.Close();
                     }
+                    else
+                        MainProcess.Close();
                 }
-                // True means the process started, not that it succeeded. ExitCode is never set
-                // here.
+                // True means the process started, not that it succeeded; ExitCode holds how it
+                // ended when it was waited for.
                 rStatus = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                ErrorMessage = ex.Message;
+                MainProcess.Close();
             }
             return rStatus;
         }

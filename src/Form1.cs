@@ -226,7 +226,8 @@ namespace EvdeZo
         }
 
         /// <summary>
-        /// Runs a command in the kit folder and returns its output; both go to the log.
+        /// Runs a command in the kit folder and returns its output; both go to the log, with the
+        /// reason when it could not run.
         /// </summary>
         private StringBuilder RunCommand(string command, string arguments)
         {
@@ -236,7 +237,7 @@ namespace EvdeZo
             reader.WorkingDirectory = KitFolder;
             reader.DumpBuffer = DumpBufferType.dbtDumpRead;
             reader.RunApplication();
-            Log.AddLog(command + " " + arguments + Environment.NewLine + reader.ConsoleOutput.ToString());
+            Log.AddLog(command + " " + arguments + Environment.NewLine + reader.ConsoleOutput.ToString() + reader.ErrorMessage);
             return reader.ConsoleOutput;
         }
 
@@ -509,6 +510,9 @@ namespace EvdeZo
             BeginInvoke(new Action(() =>
             {
                 bool flashed;
+                string error = ((CMDBackgroundWorker)sender).DataReader.ErrorMessage;
+                if (error.Length > 0)
+                    Log.AddLog(error);
                 lock (FlashOutput)
                     flashed = FlashOutput.ToString().Contains(FlashCommand.LastImage + " sent successfully");
                 GoTo(flashed ? status.Finish : status.Fail1);

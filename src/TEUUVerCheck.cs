@@ -89,12 +89,12 @@ namespace EvdeZo
                                             int index1 = -1;
                                             int index2 = -1;
                                             // Surrounding quotes are removed only when the value
-                                            // ends in a quote; for example, ECCOM1 = "abc" gives
-                                            // abc, while "ab"c stays as written.
+                                            // starts and ends in a quote; for example, ECCOM1 =
+                                            // "abc" gives abc, while "ab"c stays as written.
                                             index1 = sSep[1].IndexOf('"');
                                             index2 = sSep[1].LastIndexOf('"');
 
-                                            if ((index1 >= 0) && (index2 == sSep[1].Length - 1))
+                                            if ((index1 == 0) && (index2 > 0) && (index2 == sSep[1].Length - 1))
                                             {
                                                 this._ECCommandList.Add(sSep[0], sSep[1].Substring(index1 + 1, index2 - index1 - 1));
                                             }

@@ -157,6 +157,7 @@ namespace EvdeZo
             {
                 ECTable.Clear();
                 ECComTable.Clear();
+                _VersionPartition.Clear();
             }
 
             public string GetEC(string In_Version)
@@ -317,9 +318,9 @@ namespace EvdeZo
                                     cmdEnd = tmpArray[1].LastIndexOf('\"');
 
                                     // A value of the form "..." has its outer quotes removed. The
-                                    // quote must be the last character; otherwise the value is
-                                    // stored as written.
-                                    if (cmdStart >= 0 && cmdEnd == (tmpArray[1].Length - 1))
+                                    // quotes must be the first and last characters; otherwise the
+                                    // value is stored as written.
+                                    if (cmdStart == 0 && cmdEnd > 0 && cmdEnd == (tmpArray[1].Length - 1))
                                         _VersionConfig.ECCommand.AddECCom(tmpArray[0], tmpArray[1].Substring(cmdStart + 1, cmdEnd - cmdStart - 1));
                                     else
                                         _VersionConfig.ECCommand.AddECCom(tmpArray[0], tmpArray[1]);

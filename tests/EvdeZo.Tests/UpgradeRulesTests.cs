@@ -43,6 +43,24 @@ namespace EvdeZo.Tests
         }
 
         [Fact]
+        public void ECCommandsAreKeptAsWrittenAndReloadedAfresh()
+        {
+            TVerCheck check = VerCheck("[EC]\n1.000.00=EC1\n1.150.00=EC2\n[ECCOM]\nEC1=shell \"one\"\nEC2=two\"\n");
+            string command = null;
+            check.UpgradeTypeCheck("1.100.00", "1.100.00", ref command);
+            Assert.Equal("shell \"one\"", command);
+            check.UpgradeTypeCheck("1.150.00", "1.100.00", ref command);
+            Assert.Equal("two\"", command);
+
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "[EC]\n1.000.00=EC1\n[ECCOM]\nEC1=shell one\n");
+            check.LoadConfig(path);
+            File.Delete(path);
+            check.UpgradeTypeCheck("1.150.00", "1.100.00", ref command);
+            Assert.Equal("shell one", command);
+        }
+
+        [Fact]
         public void BadVersionsAreNamedInErrorMessage()
         {
             TVerCheck check = VerCheck("[MAJOR]\nMAJOR1=1.10.0\n[EC]\n1.1=EC1\n");

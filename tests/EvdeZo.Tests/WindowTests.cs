@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
@@ -22,6 +23,18 @@ namespace EvdeZo.Tests
                 Assert.Equal(Resources.L1033_Dlg_Welcome_006, wizard.Text("btnNext"));
                 Assert.NotNull(wizard.Find<PictureBox>("picImage").Image);
                 Assert.Equal("English", wizard.Find<ComboBox>("cmbLanguage").SelectedItem);
+            }
+        }
+
+        [Fact]
+        public void TheSpinnerOutlivesBeingCollapsed()
+        {
+            using (Wizard wizard = new Wizard())
+            {
+                ALLoadingControl spinner = wizard.Find<ALLoadingControl>("loadingControl");
+                spinner.Size = Size.Empty;
+                spinner.Size = new Size(36, 36);
+                Assert.Equal(new Size(36, 36), spinner.Size);
             }
         }
 
