@@ -178,7 +178,7 @@ namespace EvdeZo
                 int iV = -1;
                 if (!Int32.TryParse(In_Version, out iV))
                 {
-                    if (_VersionPartition != null || _VersionPartition.Count > 0)
+                    if (_VersionPartition != null && _VersionPartition.Count > 0)
                     {
                         string tmpEC = GetEC(_VersionPartition[_VersionPartition.Count - 1].ToString());
 
