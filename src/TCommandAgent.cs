@@ -74,16 +74,16 @@ namespace EvdeZo
                 }
             }
 
-            private string _Gilesystem_Type = string.Empty;
-            public string Gilesystem_Type
+            private string _Filesystem_Type = string.Empty;
+            public string Filesystem_Type
             {
                 get
                 {
-                    return this._Gilesystem_Type;
+                    return this._Filesystem_Type;
                 }
                 set
                 {
-                    this._Gilesystem_Type = value;
+                    this._Filesystem_Type = value;
                 }
             }
 
@@ -235,8 +235,8 @@ namespace EvdeZo
                                                         case "ALLOCATION_POLICY":
                                                             PartitionItem.Allocation_Policy = sSep[1];
                                                             break;
-                                                        case "GILESYSTEM_TYPE":
-                                                            PartitionItem.Gilesystem_Type = sSep[1];
+                                                        case "FILESYSTEM_TYPE":
+                                                            PartitionItem.Filesystem_Type = sSep[1];
                                                             break;
                                                         case "SIZE":
                                                             PartitionItem.Size = sSep[1];
@@ -297,34 +297,34 @@ namespace EvdeZo
             /// </summary>
             public string ReadShCommand(string ShPath)
             {
-                string str = string.Empty;
+                string arguments = string.Empty;
                 if (!File.Exists(ShPath))
                 {
                     // A missing script, or any read error below, yields an empty string with no
                     // error recorded.
-                    return str;
+                    return arguments;
                 }
                 try
                 {
                     using (StreamReader reader = new StreamReader(ShPath))
                     {
-                        string str2 = string.Empty;
-                        while ((str2 = reader.ReadLine()) != null)
+                        string line = string.Empty;
+                        while ((line = reader.ReadLine()) != null)
                         {
-                            str2 = str2.Trim();
-                            if (string.IsNullOrEmpty(str2)) continue;
-                            int index = str2.LastIndexOf("./nvflash ");
+                            line = line.Trim();
+                            if (string.IsNullOrEmpty(line)) continue;
+                            int index = line.LastIndexOf("./nvflash ");
                             if (index == -1) continue;
                             // The 10 skips "./nvflash " including its trailing space, so only the
                             // arguments remain.
-                            str = str2.Substring(index + 10);
+                            arguments = line.Substring(index + 10);
                         }
                     }
                 }
                 catch (Exception)
                 {
                 }
-                return str;
+                return arguments;
             }
             public TFlashImageCommand GetCommand(string ShPath)
             {
@@ -339,10 +339,8 @@ namespace EvdeZo
                         // no filename are skipped.
                         if (!string.IsNullOrEmpty(item.Filename) && (Path.GetExtension(item.Filename).ToLower(new CultureInfo("en-us")) == ".img"))
                         {
-                            string str = string.Empty;
-                            str = item.Filename.ToUpper(new CultureInfo("en-us"));
                             // The recovery image is never put into the download list.
-                            if (str != "RECOVERY.IMG")
+                            if (item.Filename.ToUpper(new CultureInfo("en-us")) != "RECOVERY.IMG")
                             {
                                 // Ends up as the filename of the last qualifying partition, in
                                 // file order.
