@@ -137,53 +137,52 @@ namespace EvdeZo
             // or lower.
             if (IsCompareVersion == true)
             {
-                bool flag2 = false;
-                string version = this.Version;
-                string[] strArray = version.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
-                string[] strArray2 = value.Version.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
-                if ((strArray != null) && (strArray2 != null))
+                bool isHigher = false;
+                string[] parts = this.Version.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] otherParts = value.Version.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+                if ((parts != null) && (otherParts != null))
                 {
-                    int length = strArray.Length;
-                    if (length > strArray2.Length)
+                    int length = parts.Length;
+                    if (length > otherParts.Length)
                     {
-                        length = strArray2.Length;
+                        length = otherParts.Length;
                     }
-                    int num4 = 0;
-                    int num5 = 0;
-                    bool flag3 = false;
+                    int part = 0;
+                    int otherPart = 0;
+                    bool isLower = false;
                     for (int j = 0; j < length; j++)
                     {
                         // Parts that are not integers are skipped instead of ending the
                         // comparison, so "1.x.3" against "1.y.2" is decided by the third part.
-                        if (int.TryParse(strArray[j], out num4) && int.TryParse(strArray2[j], out num5))
+                        if (int.TryParse(parts[j], out part) && int.TryParse(otherParts[j], out otherPart))
                         {
-                            if (num4 > num5)
+                            if (part > otherPart)
                             {
-                                flag2 = true;
+                                isHigher = true;
                                 break;
                             }
-                            if (num5 > num4)
+                            if (otherPart > part)
                             {
-                                flag3 = true;
+                                isLower = true;
                                 break;
                             }
                         }
                     }
-                    if (!flag3 && !flag2)
+                    if (!isLower && !isHigher)
                     {
                         // Equal common parts: more parts counts as higher, so "1.0.1" beats "1.0",
                         // while "1.0" against "1.0.1" stays not higher.
-                        if (strArray.Length > strArray2.Length)
+                        if (parts.Length > otherParts.Length)
                         {
-                            flag2 = true;
+                            isHigher = true;
                         }
-                        else if (strArray.Length == strArray2.Length)
+                        else if (parts.Length == otherParts.Length)
                         {
-                            flag2 = false;
+                            isHigher = false;
                         }
                     }
                 }
-                if (!flag2)
+                if (!isHigher)
                 {
                     return 2;
                 }
@@ -226,49 +225,48 @@ namespace EvdeZo
             }
             if (IsCompareVersion == true)
             {
-                bool flag2 = false;
-                string version = this.Version;
-                string[] strArray = version.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
-                string[] strArray2 = value.Version.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
-                if ((strArray != null) && (strArray2 != null))
+                bool isHigher = false;
+                string[] parts = this.Version.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] otherParts = value.Version.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+                if ((parts != null) && (otherParts != null))
                 {
-                    int length = strArray.Length;
-                    if (length > strArray2.Length)
+                    int length = parts.Length;
+                    if (length > otherParts.Length)
                     {
-                        length = strArray2.Length;
+                        length = otherParts.Length;
                     }
-                    int num4 = 0;
-                    int num5 = 0;
-                    bool flag3 = false;
+                    int part = 0;
+                    int otherPart = 0;
+                    bool isLower = false;
                     for (int j = 0; j < length; j++)
                     {
-                        if (int.TryParse(strArray[j], out num4) && int.TryParse(strArray2[j], out num5))
+                        if (int.TryParse(parts[j], out part) && int.TryParse(otherParts[j], out otherPart))
                         {
-                            if (num4 > num5)
+                            if (part > otherPart)
                             {
-                                flag2 = true;
+                                isHigher = true;
                                 break;
                             }
-                            if (num5 > num4)
+                            if (otherPart > part)
                             {
-                                flag3 = true;
+                                isLower = true;
                                 break;
                             }
                         }
                     }
-                    if (!flag3 && !flag2)
+                    if (!isLower && !isHigher)
                     {
-                        if (strArray.Length > strArray2.Length)
+                        if (parts.Length > otherParts.Length)
                         {
-                            flag2 = true;
+                            isHigher = true;
                         }
-                        else if (strArray.Length == strArray2.Length)
+                        else if (parts.Length == otherParts.Length)
                         {
-                            flag2 = false;
+                            isHigher = false;
                         }
                     }
                 }
-                if (!flag2)
+                if (!isHigher)
                 {
                     // Reached for equal versions too, so an identical image is rejected.
                     return eCompareResult.VersionFail;
