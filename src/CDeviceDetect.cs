@@ -468,7 +468,7 @@ namespace EvdeZo
             for (i = 0; i < orgStrWork.Length; i +=2)
             {
 
-                transMonitor = HiLoToUS ((char)orgStrWork[i],(char)orgStrWork[i+1]);
+                transMonitor = HiLoToUS (orgStrWork[i],orgStrWork[i+1]);
 
                 outS = DecryptX(transMonitor);
 
