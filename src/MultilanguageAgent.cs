@@ -100,17 +100,17 @@ namespace EvdeZo
             // limit of 5000 only caps the scan.
             for (int i = 0; i < 5000; i++)
             {
-                string tmpStrnig = GetOriginalString("LAN" + i.ToString());
+                string tmpString = GetOriginalString("LAN" + i.ToString());
 
-                if (String.IsNullOrEmpty(tmpStrnig))
+                if (String.IsNullOrEmpty(tmpString))
                     break;
                 else
                 {
-                    if (LCID.ToString() == tmpStrnig)
+                    if (LCID.ToString() == tmpString)
                         HaveDefaultLanguage = true;
-                    string tmpLanguageName = GetOriginalString("L" + tmpStrnig + "_" + "Language_Name");
+                    string tmpLanguageName = GetOriginalString("L" + tmpString + "_" + "Language_Name");
                     // A repeated language name throws on Add.
-                    LanguageList.Add(tmpLanguageName, tmpStrnig);
+                    LanguageList.Add(tmpLanguageName, tmpString);
                 }
             }
 

@@ -255,17 +255,17 @@ namespace EvdeZo
         {
             private Hashtable _VersionTable = new Hashtable();
 
-            public TVersionItem this[string verion]
+            public TVersionItem this[string version]
             {
                 get
                 {
-                    if (!this._VersionTable.ContainsKey(verion))
+                    if (!this._VersionTable.ContainsKey(version))
                     {
                         return null;
                     }
                     else
                     {
-                        return (TVersionItem)this._VersionTable[verion];
+                        return (TVersionItem)this._VersionTable[version];
                     }
                 }
             }
